@@ -6,6 +6,8 @@ namespace Solrolin.Common.Application.ViewModels
 {
     public partial class MainWindowModel: ViewModel, INotifyPropertyChanged,IDataErrorInfo
     {
+        private IViewModel _contentViewModel;
+
         #region Properties
 
         #region ContentViewModel

@@ -1,0 +1,6 @@
+namespace Solrolin.Framework.WPF.ViewModels
+{
+    public interface IViewModel
+    {
+    }
+}
